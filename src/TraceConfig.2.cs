@@ -49,6 +49,302 @@ namespace Perfetto.Protos {
 
             private readonly static bool EnableConcurrentSessionEventsDefaultValue = false;
 
+            private pb::UnknownFieldSet _unknownFields;
+            private int _hasBits0;
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public static pb::MessageParser<BuiltinDataSource> Parser { get { return _parser; } }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public static pbr::MessageDescriptor Descriptor {
+              get { return global::Perfetto.Protos.TraceConfig.Descriptor.NestedTypes[2]; }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            pbr::MessageDescriptor pb::IMessage.Descriptor {
+              get { return Descriptor; }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public BuiltinDataSource() {
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public BuiltinDataSource(BuiltinDataSource other) : this() {
+              _hasBits0 = other._hasBits0;
+              disableClockSnapshotting_ = other.disableClockSnapshotting_;
+              disableTraceConfig_ = other.disableTraceConfig_;
+              disableSystemInfo_ = other.disableSystemInfo_;
+              disableServiceEvents_ = other.disableServiceEvents_;
+              primaryTraceClock_ = other.primaryTraceClock_;
+              snapshotIntervalMs_ = other.snapshotIntervalMs_;
+              preferSuspendClockForSnapshot_ = other.preferSuspendClockForSnapshot_;
+              disableChunkUsageHistograms_ = other.disableChunkUsageHistograms_;
+              disableExtensionDescriptors_ = other.disableExtensionDescriptors_;
+              enableConcurrentSessionEvents_ = other.enableConcurrentSessionEvents_;
+              _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public BuiltinDataSource Clone() {
+              return new BuiltinDataSource(this);
+            }
+
+            /// <summary>Field number for the "disable_clock_snapshotting" field.</summary>
+            public const int DisableClockSnapshottingFieldNumber = 1;
+            private bool disableClockSnapshotting_;
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public bool DisableClockSnapshotting {
+              get { if ((_hasBits0 & 1) != 0) { return disableClockSnapshotting_; } else { return DisableClockSnapshottingDefaultValue; } }
+              set {
+                _hasBits0 |= 1;
+                disableClockSnapshotting_ = value;
+              }
+            }
+            /// <summary>Gets whether the "disable_clock_snapshotting" field is set</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public bool HasDisableClockSnapshotting {
+              get { return (_hasBits0 & 1) != 0; }
+            }
+            /// <summary>Clears the value of the "disable_clock_snapshotting" field</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public void ClearDisableClockSnapshotting() {
+              _hasBits0 &= ~1;
+            }
+
+            /// <summary>Field number for the "disable_trace_config" field.</summary>
+            public const int DisableTraceConfigFieldNumber = 2;
+            private bool disableTraceConfig_;
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public bool DisableTraceConfig {
+              get { if ((_hasBits0 & 2) != 0) { return disableTraceConfig_; } else { return DisableTraceConfigDefaultValue; } }
+              set {
+                _hasBits0 |= 2;
+                disableTraceConfig_ = value;
+              }
+            }
+            /// <summary>Gets whether the "disable_trace_config" field is set</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public bool HasDisableTraceConfig {
+              get { return (_hasBits0 & 2) != 0; }
+            }
+            /// <summary>Clears the value of the "disable_trace_config" field</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public void ClearDisableTraceConfig() {
+              _hasBits0 &= ~2;
+            }
+
+            /// <summary>Field number for the "disable_system_info" field.</summary>
+            public const int DisableSystemInfoFieldNumber = 3;
+            private bool disableSystemInfo_;
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public bool DisableSystemInfo {
+              get { if ((_hasBits0 & 4) != 0) { return disableSystemInfo_; } else { return DisableSystemInfoDefaultValue; } }
+              set {
+                _hasBits0 |= 4;
+                disableSystemInfo_ = value;
+              }
+            }
+            /// <summary>Gets whether the "disable_system_info" field is set</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public bool HasDisableSystemInfo {
+              get { return (_hasBits0 & 4) != 0; }
+            }
+            /// <summary>Clears the value of the "disable_system_info" field</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public void ClearDisableSystemInfo() {
+              _hasBits0 &= ~4;
+            }
+
+            /// <summary>Field number for the "disable_service_events" field.</summary>
+            public const int DisableServiceEventsFieldNumber = 4;
+            private bool disableServiceEvents_;
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public bool DisableServiceEvents {
+              get { if ((_hasBits0 & 8) != 0) { return disableServiceEvents_; } else { return DisableServiceEventsDefaultValue; } }
+              set {
+                _hasBits0 |= 8;
+                disableServiceEvents_ = value;
+              }
+            }
+            /// <summary>Gets whether the "disable_service_events" field is set</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public bool HasDisableServiceEvents {
+              get { return (_hasBits0 & 8) != 0; }
+            }
+            /// <summary>Clears the value of the "disable_service_events" field</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public void ClearDisableServiceEvents() {
+              _hasBits0 &= ~8;
+            }
+
+            /// <summary>Field number for the "primary_trace_clock" field.</summary>
+            public const int PrimaryTraceClockFieldNumber = 5;
+            private global::Perfetto.Protos.BuiltinClock primaryTraceClock_;
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public global::Perfetto.Protos.BuiltinClock PrimaryTraceClock {
+              get { if ((_hasBits0 & 16) != 0) { return primaryTraceClock_; } else { return PrimaryTraceClockDefaultValue; } }
+              set {
+                _hasBits0 |= 16;
+                primaryTraceClock_ = value;
+              }
+            }
+            /// <summary>Gets whether the "primary_trace_clock" field is set</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public bool HasPrimaryTraceClock {
+              get { return (_hasBits0 & 16) != 0; }
+            }
+            /// <summary>Clears the value of the "primary_trace_clock" field</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public void ClearPrimaryTraceClock() {
+              _hasBits0 &= ~16;
+            }
+
+            /// <summary>Field number for the "snapshot_interval_ms" field.</summary>
+            public const int SnapshotIntervalMsFieldNumber = 6;
+            private uint snapshotIntervalMs_;
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public uint SnapshotIntervalMs {
+              get { if ((_hasBits0 & 32) != 0) { return snapshotIntervalMs_; } else { return SnapshotIntervalMsDefaultValue; } }
+              set {
+                _hasBits0 |= 32;
+                snapshotIntervalMs_ = value;
+              }
+            }
+            /// <summary>Gets whether the "snapshot_interval_ms" field is set</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public bool HasSnapshotIntervalMs {
+              get { return (_hasBits0 & 32) != 0; }
+            }
+            /// <summary>Clears the value of the "snapshot_interval_ms" field</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public void ClearSnapshotIntervalMs() {
+              _hasBits0 &= ~32;
+            }
+
+            /// <summary>Field number for the "prefer_suspend_clock_for_snapshot" field.</summary>
+            public const int PreferSuspendClockForSnapshotFieldNumber = 7;
+            private bool preferSuspendClockForSnapshot_;
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public bool PreferSuspendClockForSnapshot {
+              get { if ((_hasBits0 & 64) != 0) { return preferSuspendClockForSnapshot_; } else { return PreferSuspendClockForSnapshotDefaultValue; } }
+              set {
+                _hasBits0 |= 64;
+                preferSuspendClockForSnapshot_ = value;
+              }
+            }
+            /// <summary>Gets whether the "prefer_suspend_clock_for_snapshot" field is set</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public bool HasPreferSuspendClockForSnapshot {
+              get { return (_hasBits0 & 64) != 0; }
+            }
+            /// <summary>Clears the value of the "prefer_suspend_clock_for_snapshot" field</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public void ClearPreferSuspendClockForSnapshot() {
+              _hasBits0 &= ~64;
+            }
+
+            /// <summary>Field number for the "disable_chunk_usage_histograms" field.</summary>
+            public const int DisableChunkUsageHistogramsFieldNumber = 8;
+            private bool disableChunkUsageHistograms_;
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public bool DisableChunkUsageHistograms {
+              get { if ((_hasBits0 & 128) != 0) { return disableChunkUsageHistograms_; } else { return DisableChunkUsageHistogramsDefaultValue; } }
+              set {
+                _hasBits0 |= 128;
+                disableChunkUsageHistograms_ = value;
+              }
+            }
+            /// <summary>Gets whether the "disable_chunk_usage_histograms" field is set</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public bool HasDisableChunkUsageHistograms {
+              get { return (_hasBits0 & 128) != 0; }
+            }
+            /// <summary>Clears the value of the "disable_chunk_usage_histograms" field</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public void ClearDisableChunkUsageHistograms() {
+              _hasBits0 &= ~128;
+            }
+
+            /// <summary>Field number for the "disable_extension_descriptors" field.</summary>
+            public const int DisableExtensionDescriptorsFieldNumber = 9;
+            private bool disableExtensionDescriptors_;
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public bool DisableExtensionDescriptors {
+              get { if ((_hasBits0 & 256) != 0) { return disableExtensionDescriptors_; } else { return DisableExtensionDescriptorsDefaultValue; } }
+              set {
+                _hasBits0 |= 256;
+                disableExtensionDescriptors_ = value;
+              }
+            }
+            /// <summary>Gets whether the "disable_extension_descriptors" field is set</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public bool HasDisableExtensionDescriptors {
+              get { return (_hasBits0 & 256) != 0; }
+            }
+            /// <summary>Clears the value of the "disable_extension_descriptors" field</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public void ClearDisableExtensionDescriptors() {
+              _hasBits0 &= ~256;
+            }
+
+            /// <summary>Field number for the "enable_concurrent_session_events" field.</summary>
+            public const int EnableConcurrentSessionEventsFieldNumber = 10;
+            private bool enableConcurrentSessionEvents_;
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public bool EnableConcurrentSessionEvents {
+              get { if ((_hasBits0 & 512) != 0) { return enableConcurrentSessionEvents_; } else { return EnableConcurrentSessionEventsDefaultValue; } }
+              set {
+                _hasBits0 |= 512;
+                enableConcurrentSessionEvents_ = value;
+              }
+            }
+            /// <summary>Gets whether the "enable_concurrent_session_events" field is set</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public bool HasEnableConcurrentSessionEvents {
+              get { return (_hasBits0 & 512) != 0; }
+            }
+            /// <summary>Clears the value of the "enable_concurrent_session_events" field</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public void ClearEnableConcurrentSessionEvents() {
+              _hasBits0 &= ~512;
+            }
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public override bool Equals(object other) {
@@ -692,6 +988,7 @@ namespace Perfetto.Protos {
           public sealed partial class StatsdMetadata : pb::IMessage<StatsdMetadata>
               , pb::IBufferMessage
               , global::System.IEquatable<StatsdMetadata>, pb::IDeepCloneable<StatsdMetadata> {
+            private static readonly pb::MessageParser<StatsdMetadata> _parser = new pb::MessageParser<StatsdMetadata>(() => new StatsdMetadata());
             private pb::UnknownFieldSet _unknownFields;
             /// <summary>
             /// Presence bits: 1 is TriggeringAlertId, 2 is TriggeringConfigUid, 4 is
@@ -746,6 +1043,8 @@ namespace Perfetto.Protos {
             public const int TriggeringAlertIdFieldNumber = 1;
             private long triggeringAlertId_;
 
+            private readonly static long TriggeringAlertIdDefaultValue = 0L;
+
             /// <summary>
             /// Identifier for the alert that triggered the trace.
             /// </summary>
@@ -776,6 +1075,8 @@ namespace Perfetto.Protos {
             /// <summary>Field number for the "triggering_config_uid" field.</summary>
             public const int TriggeringConfigUidFieldNumber = 2;
             private int triggeringConfigUid_;
+
+            private readonly static int TriggeringConfigUidDefaultValue = 0;
 
             /// <summary>
             /// UID of the config that contained the alert.
@@ -808,6 +1109,8 @@ namespace Perfetto.Protos {
             public const int TriggeringConfigIdFieldNumber = 3;
             private long triggeringConfigId_;
 
+            private readonly static long TriggeringConfigIdDefaultValue = 0L;
+
             /// <summary>
             /// ID of the config that contained the alert.
             /// </summary>
@@ -838,6 +1141,8 @@ namespace Perfetto.Protos {
             /// <summary>Field number for the "triggering_subscription_id" field.</summary>
             public const int TriggeringSubscriptionIdFieldNumber = 4;
             private long triggeringSubscriptionId_;
+
+            private readonly static long TriggeringSubscriptionIdDefaultValue = 0L;
 
             /// <summary>
             /// ID of the alert subscription that contained the alert.
@@ -871,6 +1176,154 @@ namespace Perfetto.Protos {
             public override bool Equals(object other) {
               // The "as" cast gives null for an argument of any other type.
               return Equals(other as StatsdMetadata);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public bool Equals(StatsdMetadata other) {
+              if (ReferenceEquals(other, null)) {
+                return false;
+              }
+              if (ReferenceEquals(other, this)) {
+                return true;
+              }
+              if (TriggeringAlertId != other.TriggeringAlertId) return false;
+              if (TriggeringConfigUid != other.TriggeringConfigUid) return false;
+              if (TriggeringConfigId != other.TriggeringConfigId) return false;
+              if (TriggeringSubscriptionId != other.TriggeringSubscriptionId) return false;
+              return Equals(_unknownFields, other._unknownFields);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public override int GetHashCode() {
+              int hash = 1;
+              if (HasTriggeringAlertId) hash ^= TriggeringAlertId.GetHashCode();
+              if (HasTriggeringConfigUid) hash ^= TriggeringConfigUid.GetHashCode();
+              if (HasTriggeringConfigId) hash ^= TriggeringConfigId.GetHashCode();
+              if (HasTriggeringSubscriptionId) hash ^= TriggeringSubscriptionId.GetHashCode();
+              if (_unknownFields != null) {
+                hash ^= _unknownFields.GetHashCode();
+              }
+              return hash;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public override string ToString() {
+              return pb::JsonFormatter.ToDiagnosticString(this);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public void WriteTo(pb::CodedOutputStream output) {
+              output.WriteRawMessage(this);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+              if (HasTriggeringAlertId) {
+                output.WriteRawTag(8);
+                output.WriteInt64(TriggeringAlertId);
+              }
+              if (HasTriggeringConfigUid) {
+                output.WriteRawTag(16);
+                output.WriteInt32(TriggeringConfigUid);
+              }
+              if (HasTriggeringConfigId) {
+                output.WriteRawTag(24);
+                output.WriteInt64(TriggeringConfigId);
+              }
+              if (HasTriggeringSubscriptionId) {
+                output.WriteRawTag(32);
+                output.WriteInt64(TriggeringSubscriptionId);
+              }
+              if (_unknownFields != null) {
+                _unknownFields.WriteTo(ref output);
+              }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public int CalculateSize() {
+              int size = 0;
+              if (HasTriggeringAlertId) {
+                size += 1 + pb::CodedOutputStream.ComputeInt64Size(TriggeringAlertId);
+              }
+              if (HasTriggeringConfigUid) {
+                size += 1 + pb::CodedOutputStream.ComputeInt32Size(TriggeringConfigUid);
+              }
+              if (HasTriggeringConfigId) {
+                size += 1 + pb::CodedOutputStream.ComputeInt64Size(TriggeringConfigId);
+              }
+              if (HasTriggeringSubscriptionId) {
+                size += 1 + pb::CodedOutputStream.ComputeInt64Size(TriggeringSubscriptionId);
+              }
+              if (_unknownFields != null) {
+                size += _unknownFields.CalculateSize();
+              }
+              return size;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public void MergeFrom(StatsdMetadata other) {
+              if (other == null) {
+                return;
+              }
+              if (other.HasTriggeringAlertId) {
+                TriggeringAlertId = other.TriggeringAlertId;
+              }
+              if (other.HasTriggeringConfigUid) {
+                TriggeringConfigUid = other.TriggeringConfigUid;
+              }
+              if (other.HasTriggeringConfigId) {
+                TriggeringConfigId = other.TriggeringConfigId;
+              }
+              if (other.HasTriggeringSubscriptionId) {
+                TriggeringSubscriptionId = other.TriggeringSubscriptionId;
+              }
+              _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public void MergeFrom(pb::CodedInputStream input) {
+              input.ReadRawMessage(this);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+              uint tag;
+              while ((tag = input.ReadTag()) != 0) {
+              if ((tag & 7) == 4) {
+                // Abort on any end group tag.
+                return;
+              }
+              switch(tag) {
+                  default:
+                    _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+                    break;
+                  case 8: {
+                    TriggeringAlertId = input.ReadInt64();
+                    break;
+                  }
+                  case 16: {
+                    TriggeringConfigUid = input.ReadInt32();
+                    break;
+                  }
+                  case 24: {
+                    TriggeringConfigId = input.ReadInt64();
+                    break;
+                  }
+                  case 32: {
+                    TriggeringSubscriptionId = input.ReadInt64();
+                    break;
+                  }
+                }
+              }
             }
           }
 

@@ -28,6 +28,277 @@ public sealed partial class TraceConfig : pb::IMessage<TraceConfig>
                 = pb::FieldCodec.ForMessage(18, global::Perfetto.Protos.TraceConfig.Types.TriggerConfig.Types.Trigger.Parser);
             private static readonly uint TriggerTimeoutMsDefaultValue = 0;
 
+            private pb::UnknownFieldSet _unknownFields;
+            private int _hasBits0;
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Generated code")]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public static pb::MessageParser<TriggerConfig> Parser { get { return _parser; } }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Generated code")]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public static pbr::MessageDescriptor Descriptor {
+                get { return global::Perfetto.Protos.TraceConfig.Descriptor.NestedTypes[6]; }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Generated code")]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            pbr::MessageDescriptor pb::IMessage.Descriptor {
+                get { return Descriptor; }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Generated code")]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public TriggerConfig() {
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Generated code")]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public TriggerConfig(TriggerConfig other) : this() {
+                _hasBits0 = other._hasBits0;
+                triggerMode_ = other.triggerMode_;
+                useCloneSnapshotIfAvailable_ = other.useCloneSnapshotIfAvailable_;
+                triggers_ = other.triggers_.Clone();
+                triggerTimeoutMs_ = other.triggerTimeoutMs_;
+                _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Generated code")]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public TriggerConfig Clone() {
+                return new TriggerConfig(this);
+            }
+
+            /// <summary>Field number for the "trigger_mode" field.</summary>
+            public const int TriggerModeFieldNumber = 1;
+            private global::Perfetto.Protos.TraceConfig.Types.TriggerConfig.Types.TriggerMode triggerMode_;
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Generated code")]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public global::Perfetto.Protos.TraceConfig.Types.TriggerConfig.Types.TriggerMode TriggerMode {
+                get { if ((_hasBits0 & 1) != 0) { return triggerMode_; } else { return TriggerModeDefaultValue; } }
+                set {
+                    _hasBits0 |= 1;
+                    triggerMode_ = value;
+                }
+            }
+            /// <summary>Gets whether the "trigger_mode" field is set</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Generated code")]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public bool HasTriggerMode {
+                get { return (_hasBits0 & 1) != 0; }
+            }
+            /// <summary>Clears the value of the "trigger_mode" field</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Generated code")]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public void ClearTriggerMode() {
+                _hasBits0 &= ~1;
+            }
+
+            /// <summary>Field number for the "use_clone_snapshot_if_available" field.</summary>
+            public const int UseCloneSnapshotIfAvailableFieldNumber = 3;
+            private bool useCloneSnapshotIfAvailable_;
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Generated code")]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public bool UseCloneSnapshotIfAvailable {
+                get { if ((_hasBits0 & 2) != 0) { return useCloneSnapshotIfAvailable_; } else { return UseCloneSnapshotIfAvailableDefaultValue; } }
+                set {
+                    _hasBits0 |= 2;
+                    useCloneSnapshotIfAvailable_ = value;
+                }
+            }
+            /// <summary>Gets whether the "use_clone_snapshot_if_available" field is set</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Generated code")]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public bool HasUseCloneSnapshotIfAvailable {
+                get { return (_hasBits0 & 2) != 0; }
+            }
+            /// <summary>Clears the value of the "use_clone_snapshot_if_available" field</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Generated code")]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public void ClearUseCloneSnapshotIfAvailable() {
+                _hasBits0 &= ~2;
+            }
+
+            /// <summary>Field number for the "triggers" field.</summary>
+            public const int TriggersFieldNumber = 2;
+            private readonly pbc::RepeatedField<global::Perfetto.Protos.TraceConfig.Types.TriggerConfig.Types.Trigger> triggers_ = new pbc::RepeatedField<global::Perfetto.Protos.TraceConfig.Types.TriggerConfig.Types.Trigger>();
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Generated code")]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public pbc::RepeatedField<global::Perfetto.Protos.TraceConfig.Types.TriggerConfig.Types.Trigger> Triggers {
+                get { return triggers_; }
+            }
+
+            /// <summary>Field number for the "trigger_timeout_ms" field.</summary>
+            public const int TriggerTimeoutMsFieldNumber = 4;
+            private uint triggerTimeoutMs_;
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Generated code")]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public uint TriggerTimeoutMs {
+                get { if ((_hasBits0 & 4) != 0) { return triggerTimeoutMs_; } else { return TriggerTimeoutMsDefaultValue; } }
+                set {
+                    _hasBits0 |= 4;
+                    triggerTimeoutMs_ = value;
+                }
+            }
+            /// <summary>Gets whether the "trigger_timeout_ms" field is set</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Generated code")]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public bool HasTriggerTimeoutMs {
+                get { return (_hasBits0 & 4) != 0; }
+            }
+            /// <summary>Clears the value of the "trigger_timeout_ms" field</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Generated code")]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public void ClearTriggerTimeoutMs() {
+                _hasBits0 &= ~4;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Generated code")]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public override bool Equals(object other) {
+                return Equals(other as TriggerConfig);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Generated code")]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public bool Equals(TriggerConfig other) {
+                if (ReferenceEquals(other, null)) {
+                    return false;
+                }
+                if (ReferenceEquals(other, this)) {
+                    return true;
+                }
+                if (TriggerMode != other.TriggerMode) return false;
+                if (UseCloneSnapshotIfAvailable != other.UseCloneSnapshotIfAvailable) return false;
+                if(!triggers_.Equals(other.triggers_)) return false;
+                if (TriggerTimeoutMs != other.TriggerTimeoutMs) return false;
+                return Equals(_unknownFields, other._unknownFields);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Generated code")]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public override int GetHashCode() {
+                int hash = 1;
+                if (HasTriggerMode) hash ^= TriggerMode.GetHashCode();
+                if (HasUseCloneSnapshotIfAvailable) hash ^= UseCloneSnapshotIfAvailable.GetHashCode();
+                hash ^= triggers_.GetHashCode();
+                if (HasTriggerTimeoutMs) hash ^= TriggerTimeoutMs.GetHashCode();
+                if (_unknownFields != null) {
+                    hash ^= _unknownFields.GetHashCode();
+                }
+                return hash;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Generated code")]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public override string ToString() {
+                return pb::JsonFormatter.ToDiagnosticString(this);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Generated code")]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public void WriteTo(pb::CodedOutputStream output) {
+                output.WriteRawMessage(this);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Generated code")]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+                if (HasTriggerMode) {
+                    output.WriteRawTag(8);
+                    output.WriteEnum((int) TriggerMode);
+                }
+                triggers_.WriteTo(ref output, _repeated_triggers_codec);
+                if (HasUseCloneSnapshotIfAvailable) {
+                    output.WriteRawTag(24);
+                    output.WriteBool(UseCloneSnapshotIfAvailable);
+                }
+                if (HasTriggerTimeoutMs) {
+                    output.WriteRawTag(32);
+                    output.WriteUInt32(TriggerTimeoutMs);
+                }
+                if (_unknownFields != null) {
+                    _unknownFields.WriteTo(ref output);
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Generated code")]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public int CalculateSize() {
+                int size = 0;
+                if (HasTriggerMode) {
+                    size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) TriggerMode);
+                }
+                if (HasUseCloneSnapshotIfAvailable) {
+                    size += 1 + 1;
+                }
+                size += triggers_.CalculateSize(_repeated_triggers_codec);
+                if (HasTriggerTimeoutMs) {
+                    size += 1 + pb::CodedOutputStream.ComputeUInt32Size(TriggerTimeoutMs);
+                }
+                if (_unknownFields != null) {
+                    size += _unknownFields.CalculateSize();
+                }
+                return size;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Generated code")]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public void MergeFrom(TriggerConfig other) {
+                if (other == null) {
+                    return;
+                }
+                if (other.HasTriggerMode) {
+                    TriggerMode = other.TriggerMode;
+                }
+                if (other.HasUseCloneSnapshotIfAvailable) {
+                    UseCloneSnapshotIfAvailable = other.UseCloneSnapshotIfAvailable;
+                }
+                triggers_.Add(other.triggers_);
+                if (other.HasTriggerTimeoutMs) {
+                    TriggerTimeoutMs = other.TriggerTimeoutMs;
+                }
+                _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Generated code")]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public void MergeFrom(pb::CodedInputStream input) {
+                input.ReadRawMessage(this);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Generated code")]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+                uint tag;
+                while ((tag = input.ReadTag()) != 0) {
+                if ((tag & 7) == 4) {
+                    // Abort on any end group tag.
+                    return;
+                }
+                switch(tag) {
+                        default:
+                            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+                            break;
+                        case 8: {
+                            TriggerMode = (global::Perfetto.Protos.TraceConfig.Types.TriggerConfig.Types.TriggerMode) input.ReadEnum();
+                            break;
+                        }
+                        case 18: {
+                            triggers_.AddEntriesFrom(ref input, _repeated_triggers_codec);
+                            break;
+                        }
+                        case 24: {
+                            UseCloneSnapshotIfAvailable = input.ReadBool();
+                            break;
+                        }
+                        case 32: {
+                            TriggerTimeoutMs = input.ReadUInt32();
+                            break;
+                        }
+                    }
+                }
+            }
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Generated code")]
             [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public static class Types {
@@ -697,6 +968,7 @@ public sealed partial class TraceConfig : pb::IMessage<TraceConfig>
         public sealed partial class CompressionConfig : pb::IMessage<CompressionConfig>
             , pb::IBufferMessage
         {
+            private static readonly pb::MessageParser<CompressionConfig> _parser = new pb::MessageParser<CompressionConfig>(() => new CompressionConfig());
             private pb::UnknownFieldSet _unknownFields;
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Generated code")]
             [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -810,6 +1082,362 @@ public sealed partial class TraceConfig : pb::IMessage<TraceConfig>
             [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public void WriteTo(pb::CodedOutputStream output) {
                 output.WriteRawMessage(this);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Generated code")]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+                if (deflate_ != null) {
+                    output.WriteRawTag(10);
+                    output.WriteMessage(Deflate);
+                }
+                if (zstd_ != null) {
+                    output.WriteRawTag(18);
+                    output.WriteMessage(Zstd);
+                }
+                if (_unknownFields != null) {
+                    _unknownFields.WriteTo(ref output);
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Generated code")]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public int CalculateSize() {
+                int size = 0;
+                if (deflate_ != null) {
+                    size += 1 + pb::CodedOutputStream.ComputeMessageSize(Deflate);
+                }
+                if (zstd_ != null) {
+                    size += 1 + pb::CodedOutputStream.ComputeMessageSize(Zstd);
+                }
+                if (_unknownFields != null) {
+                    size += _unknownFields.CalculateSize();
+                }
+                return size;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Generated code")]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public void MergeFrom(CompressionConfig other) {
+                if (other == null) {
+                    return;
+                }
+                if (other.deflate_ != null) {
+                    if (deflate_ == null) {
+                        Deflate = new global::Perfetto.Protos.TraceConfig.Types.CompressionConfig.Types.Deflate();
+                    }
+                    Deflate.MergeFrom(other.Deflate);
+                }
+                if (other.zstd_ != null) {
+                    if (zstd_ == null) {
+                        Zstd = new global::Perfetto.Protos.TraceConfig.Types.CompressionConfig.Types.Zstd();
+                    }
+                    Zstd.MergeFrom(other.Zstd);
+                }
+                _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Generated code")]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public void MergeFrom(pb::CodedInputStream input) {
+                input.ReadRawMessage(this);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Generated code")]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+                uint tag;
+                while ((tag = input.ReadTag()) != 0) {
+                if ((tag & 7) == 4) {
+                    // Abort on any end group tag.
+                    return;
+                }
+                switch(tag) {
+                        default:
+                            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+                            break;
+                        case 10: {
+                            if (deflate_ == null) {
+                                Deflate = new global::Perfetto.Protos.TraceConfig.Types.CompressionConfig.Types.Deflate();
+                            }
+                            input.ReadMessage(Deflate);
+                            break;
+                        }
+                        case 18: {
+                            if (zstd_ == null) {
+                                Zstd = new global::Perfetto.Protos.TraceConfig.Types.CompressionConfig.Types.Zstd();
+                            }
+                            input.ReadMessage(Zstd);
+                            break;
+                        }
+                    }
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Generated code")]
+            [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+            public static class Types {
+                [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+                public sealed partial class Deflate : pb::IMessage<Deflate>
+                        , pb::IBufferMessage
+                {
+                    private static readonly pb::MessageParser<Deflate> _parser = new pb::MessageParser<Deflate>(() => new Deflate());
+                    private pb::UnknownFieldSet _unknownFields;
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Generated code")]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public static pb::MessageParser<Deflate> Parser { get { return _parser; } }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Generated code")]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public static pbr::MessageDescriptor Descriptor {
+                        get { return global::Perfetto.Protos.TraceConfig.Types.CompressionConfig.Descriptor.NestedTypes[0]; }
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Generated code")]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    pbr::MessageDescriptor pb::IMessage.Descriptor {
+                        get { return Descriptor; }
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Generated code")]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public Deflate() {
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Generated code")]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public Deflate(Deflate other) : this() {
+                        _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Generated code")]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public Deflate Clone() {
+                        return new Deflate(this);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Generated code")]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public override bool Equals(object other) {
+                        return Equals(other as Deflate);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Generated code")]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public bool Equals(Deflate other) {
+                        if (ReferenceEquals(other, null)) {
+                            return false;
+                        }
+                        if (ReferenceEquals(other, this)) {
+                            return true;
+                        }
+                        return Equals(_unknownFields, other._unknownFields);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Generated code")]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public override int GetHashCode() {
+                        int hash = 1;
+                        if (_unknownFields != null) {
+                            hash ^= _unknownFields.GetHashCode();
+                        }
+                        return hash;
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Generated code")]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public override string ToString() {
+                        return pb::JsonFormatter.ToDiagnosticString(this);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Generated code")]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public void WriteTo(pb::CodedOutputStream output) {
+                        output.WriteRawMessage(this);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Generated code")]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+                        if (_unknownFields != null) {
+                            _unknownFields.WriteTo(ref output);
+                        }
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Generated code")]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public int CalculateSize() {
+                        int size = 0;
+                        if (_unknownFields != null) {
+                            size += _unknownFields.CalculateSize();
+                        }
+                        return size;
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Generated code")]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public void MergeFrom(Deflate other) {
+                        if (other == null) {
+                            return;
+                        }
+                        _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Generated code")]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public void MergeFrom(pb::CodedInputStream input) {
+                        input.ReadRawMessage(this);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Generated code")]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+                        uint tag;
+                        while ((tag = input.ReadTag()) != 0) {
+                        if ((tag & 7) == 4) {
+                            // Abort on any end group tag.
+                            return;
+                        }
+                        switch(tag) {
+                                default:
+                                    _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+                                    break;
+                            }
+                        }
+                    }
+
+                }
+
+                [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+                public sealed partial class Zstd : pb::IMessage<Zstd>
+                        , pb::IBufferMessage
+                {
+                    private static readonly pb::MessageParser<Zstd> _parser = new pb::MessageParser<Zstd>(() => new Zstd());
+                    private pb::UnknownFieldSet _unknownFields;
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Generated code")]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public static pb::MessageParser<Zstd> Parser { get { return _parser; } }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Generated code")]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public static pbr::MessageDescriptor Descriptor {
+                        get { return global::Perfetto.Protos.TraceConfig.Types.CompressionConfig.Descriptor.NestedTypes[1]; }
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Generated code")]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    pbr::MessageDescriptor pb::IMessage.Descriptor {
+                        get { return Descriptor; }
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Generated code")]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public Zstd() {
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Generated code")]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public Zstd(Zstd other) : this() {
+                        _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Generated code")]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public Zstd Clone() {
+                        return new Zstd(this);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Generated code")]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public override bool Equals(object other) {
+                        return Equals(other as Zstd);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Generated code")]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public bool Equals(Zstd other) {
+                        if (ReferenceEquals(other, null)) {
+                            return false;
+                        }
+                        if (ReferenceEquals(other, this)) {
+                            return true;
+                        }
+                        return Equals(_unknownFields, other._unknownFields);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Generated code")]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public override int GetHashCode() {
+                        int hash = 1;
+                        if (_unknownFields != null) {
+                            hash ^= _unknownFields.GetHashCode();
+                        }
+                        return hash;
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Generated code")]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public override string ToString() {
+                        return pb::JsonFormatter.ToDiagnosticString(this);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Generated code")]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public void WriteTo(pb::CodedOutputStream output) {
+                        output.WriteRawMessage(this);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Generated code")]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+                        if (_unknownFields != null) {
+                            _unknownFields.WriteTo(ref output);
+                        }
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Generated code")]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public int CalculateSize() {
+                        int size = 0;
+                        if (_unknownFields != null) {
+                            size += _unknownFields.CalculateSize();
+                        }
+                        return size;
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Generated code")]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public void MergeFrom(Zstd other) {
+                        if (other == null) {
+                            return;
+                        }
+                        _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Generated code")]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    public void MergeFrom(pb::CodedInputStream input) {
+                        input.ReadRawMessage(this);
+                    }
+
+                    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE0079:Remove unnecessary suppression", Justification = "Generated code")]
+                    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+                    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+                        uint tag;
+                        while ((tag = input.ReadTag()) != 0) {
+                        if ((tag & 7) == 4) {
+                            // Abort on any end group tag.
+                            return;
+                        }
+                        switch(tag) {
+                                default:
+                                    _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+                                    break;
+                            }
+                        }
+                    }
+
+                }
             }
         }
     }

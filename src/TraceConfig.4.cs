@@ -40,8 +40,8 @@ namespace Perfetto.Protos {
 
                       private static readonly string NameDefaultValue = "";
 
-                      private static readonly pb::FieldCodec<global::Perfetto.Protos.TraceConfig.Types.TraceFilter.Types.StringFilterRule.Types.SemanticType> _repeated_semanticType_codec
-                          = pb::FieldCodec.ForEnum(40, x => (int) x, x => (global::Perfetto.Protos.TraceConfig.Types.TraceFilter.Types.StringFilterRule.Types.SemanticType) x);
+                      private static readonly pb::FieldCodec<global::Perfetto.Protos.SemanticType> _repeated_semanticType_codec
+                          = pb::FieldCodec.ForEnum(40, x => (int) x, x => (global::Perfetto.Protos.SemanticType) x);
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             public void MergeFrom(StringFilterRule other) {
@@ -701,6 +701,8 @@ namespace Perfetto.Protos {
         /// <summary>Field number for the "min_delay_ms" field.</summary>
         public const int MinDelayMsFieldNumber = 1;
 
+        private static readonly uint MinDelayMsDefaultValue = 0;
+
         private uint minDelayMs_;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public uint MinDelayMs {
@@ -724,7 +726,141 @@ namespace Perfetto.Protos {
         /// <summary>Field number for the "max_delay_ms" field.</summary>
         public const int MaxDelayMsFieldNumber = 2;
 
+        private static readonly uint MaxDelayMsDefaultValue = 0;
+
         private uint maxDelayMs_;
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public uint MaxDelayMs {
+          get { if ((_hasBits0 & 2) != 0) { return maxDelayMs_; } else { return MaxDelayMsDefaultValue; } }
+          set {
+            _hasBits0 |= 2;
+            maxDelayMs_ = value;
+          }
+        }
+        /// <summary>Gets whether the "max_delay_ms" field is set</summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public bool HasMaxDelayMs {
+          get { return (_hasBits0 & 2) != 0; }
+        }
+        /// <summary>Clears the value of the "max_delay_ms" field</summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public void ClearMaxDelayMs() {
+          _hasBits0 &= ~2;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public override bool Equals(object other) {
+          return Equals(other as CmdTraceStartDelay);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public bool Equals(CmdTraceStartDelay other) {
+          if (ReferenceEquals(other, null)) {
+            return false;
+          }
+          if (ReferenceEquals(other, this)) {
+            return true;
+          }
+          if (MinDelayMs != other.MinDelayMs) return false;
+          if (MaxDelayMs != other.MaxDelayMs) return false;
+          return Equals(_unknownFields, other._unknownFields);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public override int GetHashCode() {
+          int hash = 1;
+          if (HasMinDelayMs) hash ^= MinDelayMs.GetHashCode();
+          if (HasMaxDelayMs) hash ^= MaxDelayMs.GetHashCode();
+          if (_unknownFields != null) {
+            hash ^= _unknownFields.GetHashCode();
+          }
+          return hash;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public override string ToString() {
+          return pb::JsonFormatter.ToDiagnosticString(this);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public void WriteTo(pb::CodedOutputStream output) {
+          output.WriteRawMessage(this);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+          if (HasMinDelayMs) {
+            output.WriteRawTag(8);
+            output.WriteUInt32(MinDelayMs);
+          }
+          if (HasMaxDelayMs) {
+            output.WriteRawTag(16);
+            output.WriteUInt32(MaxDelayMs);
+          }
+          if (_unknownFields != null) {
+            _unknownFields.WriteTo(ref output);
+          }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public int CalculateSize() {
+          int size = 0;
+          if (HasMinDelayMs) {
+            size += 1 + pb::CodedOutputStream.ComputeUInt32Size(MinDelayMs);
+          }
+          if (HasMaxDelayMs) {
+            size += 1 + pb::CodedOutputStream.ComputeUInt32Size(MaxDelayMs);
+          }
+          if (_unknownFields != null) {
+            size += _unknownFields.CalculateSize();
+          }
+          return size;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public void MergeFrom(CmdTraceStartDelay other) {
+          if (other == null) {
+            return;
+          }
+          if (other.HasMinDelayMs) {
+            MinDelayMs = other.MinDelayMs;
+          }
+          if (other.HasMaxDelayMs) {
+            MaxDelayMs = other.MaxDelayMs;
+          }
+          _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public void MergeFrom(pb::CodedInputStream input) {
+          input.ReadRawMessage(this);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+          uint tag;
+          while ((tag = input.ReadTag()) != 0) {
+          if ((tag & 7) == 4) {
+            // Abort on any end group tag.
+            return;
+          }
+          switch(tag) {
+              default:
+                _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+                break;
+              case 8: {
+                MinDelayMs = input.ReadUInt32();
+                break;
+              }
+              case 16: {
+                MaxDelayMs = input.ReadUInt32();
+                break;
+              }
+            }
+          }
+        }
+
+        private static readonly pb::MessageParser<CmdTraceStartDelay> _parser = new pb::MessageParser<CmdTraceStartDelay>(() => new CmdTraceStartDelay());
       }
       #endregion
     }

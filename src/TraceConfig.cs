@@ -1,11 +1,752 @@
 using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
+using pbr = global::Google.Protobuf.Reflection;
 
 namespace Perfetto.Protos {
 
 public sealed partial class TraceConfig : pb::IMessage<TraceConfig>
     , pb::IBufferMessage
 {
+      private static readonly pb::MessageParser<TraceConfig> _parser = new pb::MessageParser<TraceConfig>(() => new TraceConfig());
+      private pb::UnknownFieldSet _unknownFields;
+      private int _hasBits0;
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public static pb::MessageParser<TraceConfig> Parser { get { return _parser; } }
+
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public static pbr::MessageDescriptor Descriptor {
+        get { return global::Perfetto.Protos.PerfettoConfigReflection.Descriptor.MessageTypes[0]; }
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      pbr::MessageDescriptor pb::IMessage.Descriptor {
+        get { return Descriptor; }
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public TraceConfig() {
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public TraceConfig(TraceConfig other) : this() {
+        _hasBits0 = other._hasBits0;
+        buffers_ = other.buffers_.Clone();
+        dataSources_ = other.dataSources_.Clone();
+        builtinDataSources_ = other.builtinDataSources_ != null ? other.builtinDataSources_.Clone() : null;
+        durationMs_ = other.durationMs_;
+        preferSuspendClockForDuration_ = other.preferSuspendClockForDuration_;
+        enableExtraGuardrails_ = other.enableExtraGuardrails_;
+        lockdownMode_ = other.lockdownMode_;
+        producers_ = other.producers_.Clone();
+        statsdMetadata_ = other.statsdMetadata_ != null ? other.statsdMetadata_.Clone() : null;
+        writeIntoFile_ = other.writeIntoFile_;
+        outputPath_ = other.outputPath_;
+        fileWritePeriodMs_ = other.fileWritePeriodMs_;
+        maxFileSizeBytes_ = other.maxFileSizeBytes_;
+        guardrailOverrides_ = other.guardrailOverrides_ != null ? other.guardrailOverrides_.Clone() : null;
+        deferredStart_ = other.deferredStart_;
+        flushPeriodMs_ = other.flushPeriodMs_;
+        flushTimeoutMs_ = other.flushTimeoutMs_;
+        dataSourceStopTimeoutMs_ = other.dataSourceStopTimeoutMs_;
+        notifyTraceur_ = other.notifyTraceur_;
+        bugreportScore_ = other.bugreportScore_;
+        bugreportFilename_ = other.bugreportFilename_;
+        triggerConfig_ = other.triggerConfig_ != null ? other.triggerConfig_.Clone() : null;
+        activateTriggers_ = other.activateTriggers_.Clone();
+        incrementalStateConfig_ = other.incrementalStateConfig_ != null ? other.incrementalStateConfig_.Clone() : null;
+        allowUserBuildTracing_ = other.allowUserBuildTracing_;
+        uniqueSessionName_ = other.uniqueSessionName_;
+        compressionType_ = other.compressionType_;
+        compression_ = other.compression_ != null ? other.compression_.Clone() : null;
+        incidentReportConfig_ = other.incidentReportConfig_ != null ? other.incidentReportConfig_.Clone() : null;
+        statsdLogging_ = other.statsdLogging_;
+        traceUuidMsb_ = other.traceUuidMsb_;
+        traceUuidLsb_ = other.traceUuidLsb_;
+        traceFilter_ = other.traceFilter_ != null ? other.traceFilter_.Clone() : null;
+        androidReportConfig_ = other.androidReportConfig_ != null ? other.androidReportConfig_.Clone() : null;
+        cmdTraceStartDelay_ = other.cmdTraceStartDelay_ != null ? other.cmdTraceStartDelay_.Clone() : null;
+        sessionSemaphores_ = other.sessionSemaphores_.Clone();
+        priorityBoost_ = other.priorityBoost_ != null ? other.priorityBoost_.Clone() : null;
+        exclusivePrio_ = other.exclusivePrio_;
+        writeFlushMode_ = other.writeFlushMode_;
+        fflushPostWrite_ = other.fflushPostWrite_;
+        traceAllMachines_ = other.traceAllMachines_;
+        traceAttributes_ = other.traceAttributes_ != null ? other.traceAttributes_.Clone() : null;
+        persistTraceAcrossReboots_ = other.persistTraceAcrossReboots_;
+        _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public TraceConfig Clone() {
+        return new TraceConfig(this);
+      }
+
+      /// <summary>Field number for the "buffers" field.</summary>
+      public const int BuffersFieldNumber = 1;
+      private static readonly pb::FieldCodec<global::Perfetto.Protos.TraceConfig.Types.BufferConfig> _repeated_buffers_codec
+          = pb::FieldCodec.ForMessage(10, global::Perfetto.Protos.TraceConfig.Types.BufferConfig.Parser);
+      private readonly pbc::RepeatedField<global::Perfetto.Protos.TraceConfig.Types.BufferConfig> buffers_ = new pbc::RepeatedField<global::Perfetto.Protos.TraceConfig.Types.BufferConfig>();
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public pbc::RepeatedField<global::Perfetto.Protos.TraceConfig.Types.BufferConfig> Buffers {
+        get { return buffers_; }
+      }
+
+      /// <summary>Field number for the "data_sources" field.</summary>
+      public const int DataSourcesFieldNumber = 2;
+      private static readonly pb::FieldCodec<global::Perfetto.Protos.TraceConfig.Types.DataSource> _repeated_dataSources_codec
+          = pb::FieldCodec.ForMessage(18, global::Perfetto.Protos.TraceConfig.Types.DataSource.Parser);
+      private readonly pbc::RepeatedField<global::Perfetto.Protos.TraceConfig.Types.DataSource> dataSources_ = new pbc::RepeatedField<global::Perfetto.Protos.TraceConfig.Types.DataSource>();
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public pbc::RepeatedField<global::Perfetto.Protos.TraceConfig.Types.DataSource> DataSources {
+        get { return dataSources_; }
+      }
+
+      /// <summary>Field number for the "builtin_data_sources" field.</summary>
+      public const int BuiltinDataSourcesFieldNumber = 20;
+      private global::Perfetto.Protos.TraceConfig.Types.BuiltinDataSource builtinDataSources_;
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public global::Perfetto.Protos.TraceConfig.Types.BuiltinDataSource BuiltinDataSources {
+        get { return builtinDataSources_; }
+        set {
+          builtinDataSources_ = value;
+        }
+      }
+
+      /// <summary>Field number for the "duration_ms" field.</summary>
+      public const int DurationMsFieldNumber = 3;
+      private readonly static uint DurationMsDefaultValue = 0;
+
+      private uint durationMs_;
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public uint DurationMs {
+        get { if ((_hasBits0 & 1) != 0) { return durationMs_; } else { return DurationMsDefaultValue; } }
+        set {
+          _hasBits0 |= 1;
+          durationMs_ = value;
+        }
+      }
+      /// <summary>Gets whether the "duration_ms" field is set</summary>
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool HasDurationMs {
+        get { return (_hasBits0 & 1) != 0; }
+      }
+      /// <summary>Clears the value of the "duration_ms" field</summary>
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void ClearDurationMs() {
+        _hasBits0 &= ~1;
+      }
+
+      /// <summary>Field number for the "prefer_suspend_clock_for_duration" field.</summary>
+      public const int PreferSuspendClockForDurationFieldNumber = 36;
+      private readonly static bool PreferSuspendClockForDurationDefaultValue = false;
+
+      private bool preferSuspendClockForDuration_;
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool PreferSuspendClockForDuration {
+        get { if ((_hasBits0 & 131072) != 0) { return preferSuspendClockForDuration_; } else { return PreferSuspendClockForDurationDefaultValue; } }
+        set {
+          _hasBits0 |= 131072;
+          preferSuspendClockForDuration_ = value;
+        }
+      }
+      /// <summary>Gets whether the "prefer_suspend_clock_for_duration" field is set</summary>
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool HasPreferSuspendClockForDuration {
+        get { return (_hasBits0 & 131072) != 0; }
+      }
+      /// <summary>Clears the value of the "prefer_suspend_clock_for_duration" field</summary>
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void ClearPreferSuspendClockForDuration() {
+        _hasBits0 &= ~131072;
+      }
+
+      /// <summary>Field number for the "enable_extra_guardrails" field.</summary>
+      public const int EnableExtraGuardrailsFieldNumber = 4;
+      private readonly static bool EnableExtraGuardrailsDefaultValue = false;
+
+      private bool enableExtraGuardrails_;
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool EnableExtraGuardrails {
+        get { if ((_hasBits0 & 2) != 0) { return enableExtraGuardrails_; } else { return EnableExtraGuardrailsDefaultValue; } }
+        set {
+          _hasBits0 |= 2;
+          enableExtraGuardrails_ = value;
+        }
+      }
+      /// <summary>Gets whether the "enable_extra_guardrails" field is set</summary>
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool HasEnableExtraGuardrails {
+        get { return (_hasBits0 & 2) != 0; }
+      }
+      /// <summary>Clears the value of the "enable_extra_guardrails" field</summary>
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void ClearEnableExtraGuardrails() {
+        _hasBits0 &= ~2;
+      }
+
+      /// <summary>Field number for the "lockdown_mode" field.</summary>
+      public const int LockdownModeFieldNumber = 5;
+      private readonly static global::Perfetto.Protos.TraceConfig.Types.LockdownMode LockdownModeDefaultValue = global::Perfetto.Protos.TraceConfig.Types.LockdownMode.Unspecified;
+
+      private global::Perfetto.Protos.TraceConfig.Types.LockdownMode lockdownMode_;
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public global::Perfetto.Protos.TraceConfig.Types.LockdownMode LockdownMode {
+        get { if ((_hasBits0 & 4) != 0) { return lockdownMode_; } else { return LockdownModeDefaultValue; } }
+        set {
+          _hasBits0 |= 4;
+          lockdownMode_ = value;
+        }
+      }
+      /// <summary>Gets whether the "lockdown_mode" field is set</summary>
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool HasLockdownMode {
+        get { return (_hasBits0 & 4) != 0; }
+      }
+      /// <summary>Clears the value of the "lockdown_mode" field</summary>
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void ClearLockdownMode() {
+        _hasBits0 &= ~4;
+      }
+
+      /// <summary>Field number for the "producers" field.</summary>
+      public const int ProducersFieldNumber = 6;
+      private static readonly pb::FieldCodec<global::Perfetto.Protos.TraceConfig.Types.ProducerConfig> _repeated_producers_codec
+          = pb::FieldCodec.ForMessage(50, global::Perfetto.Protos.TraceConfig.Types.ProducerConfig.Parser);
+      private readonly pbc::RepeatedField<global::Perfetto.Protos.TraceConfig.Types.ProducerConfig> producers_ = new pbc::RepeatedField<global::Perfetto.Protos.TraceConfig.Types.ProducerConfig>();
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public pbc::RepeatedField<global::Perfetto.Protos.TraceConfig.Types.ProducerConfig> Producers {
+        get { return producers_; }
+      }
+
+      /// <summary>Field number for the "statsd_metadata" field.</summary>
+      public const int StatsdMetadataFieldNumber = 7;
+      private global::Perfetto.Protos.TraceConfig.Types.StatsdMetadata statsdMetadata_;
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public global::Perfetto.Protos.TraceConfig.Types.StatsdMetadata StatsdMetadata {
+        get { return statsdMetadata_; }
+        set {
+          statsdMetadata_ = value;
+        }
+      }
+
+      /// <summary>Field number for the "write_into_file" field.</summary>
+      public const int WriteIntoFileFieldNumber = 8;
+      private readonly static bool WriteIntoFileDefaultValue = false;
+
+      private bool writeIntoFile_;
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool WriteIntoFile {
+        get { if ((_hasBits0 & 8) != 0) { return writeIntoFile_; } else { return WriteIntoFileDefaultValue; } }
+        set {
+          _hasBits0 |= 8;
+          writeIntoFile_ = value;
+        }
+      }
+      /// <summary>Gets whether the "write_into_file" field is set</summary>
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool HasWriteIntoFile {
+        get { return (_hasBits0 & 8) != 0; }
+      }
+      /// <summary>Clears the value of the "write_into_file" field</summary>
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void ClearWriteIntoFile() {
+        _hasBits0 &= ~8;
+      }
+
+      /// <summary>Field number for the "output_path" field.</summary>
+      public const int OutputPathFieldNumber = 29;
+      private readonly static string OutputPathDefaultValue = "";
+
+      private string outputPath_;
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public string OutputPath {
+        get { return outputPath_ ?? OutputPathDefaultValue; }
+        set {
+          outputPath_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+        }
+      }
+      /// <summary>Gets whether the "output_path" field is set</summary>
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool HasOutputPath {
+        get { return outputPath_ != null; }
+      }
+      /// <summary>Clears the value of the "output_path" field</summary>
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void ClearOutputPath() {
+        outputPath_ = null;
+      }
+
+      /// <summary>Field number for the "file_write_period_ms" field.</summary>
+      public const int FileWritePeriodMsFieldNumber = 9;
+      private readonly static uint FileWritePeriodMsDefaultValue = 0;
+
+      private uint fileWritePeriodMs_;
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public uint FileWritePeriodMs {
+        get { if ((_hasBits0 & 16) != 0) { return fileWritePeriodMs_; } else { return FileWritePeriodMsDefaultValue; } }
+        set {
+          _hasBits0 |= 16;
+          fileWritePeriodMs_ = value;
+        }
+      }
+      /// <summary>Gets whether the "file_write_period_ms" field is set</summary>
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool HasFileWritePeriodMs {
+        get { return (_hasBits0 & 16) != 0; }
+      }
+      /// <summary>Clears the value of the "file_write_period_ms" field</summary>
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void ClearFileWritePeriodMs() {
+        _hasBits0 &= ~16;
+      }
+
+      /// <summary>Field number for the "max_file_size_bytes" field.</summary>
+      public const int MaxFileSizeBytesFieldNumber = 10;
+      private readonly static ulong MaxFileSizeBytesDefaultValue = 0UL;
+
+      private ulong maxFileSizeBytes_;
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public ulong MaxFileSizeBytes {
+        get { if ((_hasBits0 & 32) != 0) { return maxFileSizeBytes_; } else { return MaxFileSizeBytesDefaultValue; } }
+        set {
+          _hasBits0 |= 32;
+          maxFileSizeBytes_ = value;
+        }
+      }
+      /// <summary>Gets whether the "max_file_size_bytes" field is set</summary>
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool HasMaxFileSizeBytes {
+        get { return (_hasBits0 & 32) != 0; }
+      }
+      /// <summary>Clears the value of the "max_file_size_bytes" field</summary>
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void ClearMaxFileSizeBytes() {
+        _hasBits0 &= ~32;
+      }
+
+      /// <summary>Field number for the "guardrail_overrides" field.</summary>
+      public const int GuardrailOverridesFieldNumber = 11;
+      private global::Perfetto.Protos.TraceConfig.Types.GuardrailOverrides guardrailOverrides_;
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public global::Perfetto.Protos.TraceConfig.Types.GuardrailOverrides GuardrailOverrides {
+        get { return guardrailOverrides_; }
+        set {
+          guardrailOverrides_ = value;
+        }
+      }
+
+      /// <summary>Field number for the "deferred_start" field.</summary>
+      public const int DeferredStartFieldNumber = 12;
+      private readonly static bool DeferredStartDefaultValue = false;
+
+      private bool deferredStart_;
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool DeferredStart {
+        get { if ((_hasBits0 & 64) != 0) { return deferredStart_; } else { return DeferredStartDefaultValue; } }
+        set {
+          _hasBits0 |= 64;
+          deferredStart_ = value;
+        }
+      }
+      /// <summary>Gets whether the "deferred_start" field is set</summary>
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool HasDeferredStart {
+        get { return (_hasBits0 & 64) != 0; }
+      }
+      /// <summary>Clears the value of the "deferred_start" field</summary>
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void ClearDeferredStart() {
+        _hasBits0 &= ~64;
+      }
+
+      /// <summary>Field number for the "flush_period_ms" field.</summary>
+      public const int FlushPeriodMsFieldNumber = 13;
+      private readonly static uint FlushPeriodMsDefaultValue = 0;
+
+      private uint flushPeriodMs_;
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public uint FlushPeriodMs {
+        get { if ((_hasBits0 & 128) != 0) { return flushPeriodMs_; } else { return FlushPeriodMsDefaultValue; } }
+        set {
+          _hasBits0 |= 128;
+          flushPeriodMs_ = value;
+        }
+      }
+      /// <summary>Gets whether the "flush_period_ms" field is set</summary>
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool HasFlushPeriodMs {
+        get { return (_hasBits0 & 128) != 0; }
+      }
+      /// <summary>Clears the value of the "flush_period_ms" field</summary>
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void ClearFlushPeriodMs() {
+        _hasBits0 &= ~128;
+      }
+
+      /// <summary>Field number for the "flush_timeout_ms" field.</summary>
+      public const int FlushTimeoutMsFieldNumber = 14;
+      private readonly static uint FlushTimeoutMsDefaultValue = 0;
+
+      private uint flushTimeoutMs_;
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public uint FlushTimeoutMs {
+        get { if ((_hasBits0 & 256) != 0) { return flushTimeoutMs_; } else { return FlushTimeoutMsDefaultValue; } }
+        set {
+          _hasBits0 |= 256;
+          flushTimeoutMs_ = value;
+        }
+      }
+      /// <summary>Gets whether the "flush_timeout_ms" field is set</summary>
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool HasFlushTimeoutMs {
+        get { return (_hasBits0 & 256) != 0; }
+      }
+      /// <summary>Clears the value of the "flush_timeout_ms" field</summary>
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void ClearFlushTimeoutMs() {
+        _hasBits0 &= ~256;
+      }
+
+      /// <summary>Field number for the "data_source_stop_timeout_ms" field.</summary>
+      public const int DataSourceStopTimeoutMsFieldNumber = 23;
+      private readonly static uint DataSourceStopTimeoutMsDefaultValue = 0;
+
+      private uint dataSourceStopTimeoutMs_;
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public uint DataSourceStopTimeoutMs {
+        get { if ((_hasBits0 & 2048) != 0) { return dataSourceStopTimeoutMs_; } else { return DataSourceStopTimeoutMsDefaultValue; } }
+        set {
+          _hasBits0 |= 2048;
+          dataSourceStopTimeoutMs_ = value;
+        }
+      }
+      /// <summary>Gets whether the "data_source_stop_timeout_ms" field is set</summary>
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool HasDataSourceStopTimeoutMs {
+        get { return (_hasBits0 & 2048) != 0; }
+      }
+      /// <summary>Clears the value of the "data_source_stop_timeout_ms" field</summary>
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void ClearDataSourceStopTimeoutMs() {
+        _hasBits0 &= ~2048;
+      }
+
+      /// <summary>Field number for the "notify_traceur" field.</summary>
+      public const int NotifyTraceurFieldNumber = 16;
+      private readonly static bool NotifyTraceurDefaultValue = false;
+
+      private bool notifyTraceur_;
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool NotifyTraceur {
+        get { if ((_hasBits0 & 512) != 0) { return notifyTraceur_; } else { return NotifyTraceurDefaultValue; } }
+        set {
+          _hasBits0 |= 512;
+          notifyTraceur_ = value;
+        }
+      }
+      /// <summary>Gets whether the "notify_traceur" field is set</summary>
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool HasNotifyTraceur {
+        get { return (_hasBits0 & 512) != 0; }
+      }
+      /// <summary>Clears the value of the "notify_traceur" field</summary>
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void ClearNotifyTraceur() {
+        _hasBits0 &= ~512;
+      }
+
+      /// <summary>Field number for the "bugreport_score" field.</summary>
+      public const int BugreportScoreFieldNumber = 30;
+      private readonly static int BugreportScoreDefaultValue = 0;
+
+      private int bugreportScore_;
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public int BugreportScore {
+        get { if ((_hasBits0 & 32768) != 0) { return bugreportScore_; } else { return BugreportScoreDefaultValue; } }
+        set {
+          _hasBits0 |= 32768;
+          bugreportScore_ = value;
+        }
+      }
+      /// <summary>Gets whether the "bugreport_score" field is set</summary>
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool HasBugreportScore {
+        get { return (_hasBits0 & 32768) != 0; }
+      }
+      /// <summary>Clears the value of the "bugreport_score" field</summary>
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void ClearBugreportScore() {
+        _hasBits0 &= ~32768;
+      }
+
+      /// <summary>Field number for the "bugreport_filename" field.</summary>
+      public const int BugreportFilenameFieldNumber = 38;
+      private readonly static string BugreportFilenameDefaultValue = "";
+
+      private string bugreportFilename_;
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public string BugreportFilename {
+        get { return bugreportFilename_ ?? BugreportFilenameDefaultValue; }
+        set {
+          bugreportFilename_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+        }
+      }
+      /// <summary>Gets whether the "bugreport_filename" field is set</summary>
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool HasBugreportFilename {
+        get { return bugreportFilename_ != null; }
+      }
+      /// <summary>Clears the value of the "bugreport_filename" field</summary>
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void ClearBugreportFilename() {
+        bugreportFilename_ = null;
+      }
+
+      /// <summary>Field number for the "trigger_config" field.</summary>
+      public const int TriggerConfigFieldNumber = 17;
+      private global::Perfetto.Protos.TraceConfig.Types.TriggerConfig triggerConfig_;
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public global::Perfetto.Protos.TraceConfig.Types.TriggerConfig TriggerConfig {
+        get { return triggerConfig_; }
+        set {
+          triggerConfig_ = value;
+        }
+      }
+
+      /// <summary>Field number for the "activate_triggers" field.</summary>
+      public const int ActivateTriggersFieldNumber = 18;
+      private static readonly pb::FieldCodec<string> _repeated_activateTriggers_codec
+          = pb::FieldCodec.ForString(146);
+      private readonly pbc::RepeatedField<string> activateTriggers_ = new pbc::RepeatedField<string>();
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public pbc::RepeatedField<string> ActivateTriggers {
+        get { return activateTriggers_; }
+      }
+
+      /// <summary>Field number for the "incremental_state_config" field.</summary>
+      public const int IncrementalStateConfigFieldNumber = 21;
+      private global::Perfetto.Protos.TraceConfig.Types.IncrementalStateConfig incrementalStateConfig_;
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public global::Perfetto.Protos.TraceConfig.Types.IncrementalStateConfig IncrementalStateConfig {
+        get { return incrementalStateConfig_; }
+        set {
+          incrementalStateConfig_ = value;
+        }
+      }
+
+      /// <summary>Field number for the "allow_user_build_tracing" field.</summary>
+      public const int AllowUserBuildTracingFieldNumber = 19;
+      private readonly static bool AllowUserBuildTracingDefaultValue = false;
+
+      private bool allowUserBuildTracing_;
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool AllowUserBuildTracing {
+        get { if ((_hasBits0 & 1024) != 0) { return allowUserBuildTracing_; } else { return AllowUserBuildTracingDefaultValue; } }
+        set {
+          _hasBits0 |= 1024;
+          allowUserBuildTracing_ = value;
+        }
+      }
+      /// <summary>Gets whether the "allow_user_build_tracing" field is set</summary>
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool HasAllowUserBuildTracing {
+        get { return (_hasBits0 & 1024) != 0; }
+      }
+      /// <summary>Clears the value of the "allow_user_build_tracing" field</summary>
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void ClearAllowUserBuildTracing() {
+        _hasBits0 &= ~1024;
+      }
+
+      /// <summary>Field number for the "unique_session_name" field.</summary>
+      public const int UniqueSessionNameFieldNumber = 22;
+      private readonly static string UniqueSessionNameDefaultValue = "";
+
+      private string uniqueSessionName_;
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public string UniqueSessionName {
+        get { return uniqueSessionName_ ?? UniqueSessionNameDefaultValue; }
+        set {
+          uniqueSessionName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+        }
+      }
+      /// <summary>Gets whether the "unique_session_name" field is set</summary>
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool HasUniqueSessionName {
+        get { return uniqueSessionName_ != null; }
+      }
+      /// <summary>Clears the value of the "unique_session_name" field</summary>
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void ClearUniqueSessionName() {
+        uniqueSessionName_ = null;
+      }
+
+      /// <summary>Field number for the "compression_type" field.</summary>
+      public const int CompressionTypeFieldNumber = 24;
+      private readonly static global::Perfetto.Protos.TraceConfig.Types.CompressionType CompressionTypeDefaultValue = global::Perfetto.Protos.TraceConfig.Types.CompressionType.Unspecified;
+
+      private global::Perfetto.Protos.TraceConfig.Types.CompressionType compressionType_;
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public global::Perfetto.Protos.TraceConfig.Types.CompressionType CompressionType {
+        get { if ((_hasBits0 & 4096) != 0) { return compressionType_; } else { return CompressionTypeDefaultValue; } }
+        set {
+          _hasBits0 |= 4096;
+          compressionType_ = value;
+        }
+      }
+      /// <summary>Gets whether the "compression_type" field is set</summary>
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool HasCompressionType {
+        get { return (_hasBits0 & 4096) != 0; }
+      }
+      /// <summary>Clears the value of the "compression_type" field</summary>
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void ClearCompressionType() {
+        _hasBits0 &= ~4096;
+      }
+
+      /// <summary>Field number for the "compression" field.</summary>
+      public const int CompressionFieldNumber = 47;
+      private global::Perfetto.Protos.TraceConfig.Types.CompressionConfig compression_;
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public global::Perfetto.Protos.TraceConfig.Types.CompressionConfig Compression {
+        get { return compression_; }
+        set {
+          compression_ = value;
+        }
+      }
+
+      /// <summary>Field number for the "incident_report_config" field.</summary>
+      public const int IncidentReportConfigFieldNumber = 25;
+      private global::Perfetto.Protos.TraceConfig.Types.IncidentReportConfig incidentReportConfig_;
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public global::Perfetto.Protos.TraceConfig.Types.IncidentReportConfig IncidentReportConfig {
+        get { return incidentReportConfig_; }
+        set {
+          incidentReportConfig_ = value;
+        }
+      }
+
+      /// <summary>Field number for the "statsd_logging" field.</summary>
+      public const int StatsdLoggingFieldNumber = 31;
+      private readonly static global::Perfetto.Protos.TraceConfig.Types.StatsdLogging StatsdLoggingDefaultValue = global::Perfetto.Protos.TraceConfig.Types.StatsdLogging.Unspecified;
+
+      private global::Perfetto.Protos.TraceConfig.Types.StatsdLogging statsdLogging_;
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public global::Perfetto.Protos.TraceConfig.Types.StatsdLogging StatsdLogging {
+        get { if ((_hasBits0 & 65536) != 0) { return statsdLogging_; } else { return StatsdLoggingDefaultValue; } }
+        set {
+          _hasBits0 |= 65536;
+          statsdLogging_ = value;
+        }
+      }
+      /// <summary>Gets whether the "statsd_logging" field is set</summary>
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool HasStatsdLogging {
+        get { return (_hasBits0 & 65536) != 0; }
+      }
+      /// <summary>Clears the value of the "statsd_logging" field</summary>
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void ClearStatsdLogging() {
+        _hasBits0 &= ~65536;
+      }
+
+      /// <summary>Field number for the "trace_uuid_msb" field.</summary>
+      public const int TraceUuidMsbFieldNumber = 27;
+      private readonly static long TraceUuidMsbDefaultValue = 0L;
+
+      private long traceUuidMsb_;
+      [global::System.Obsolete]
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public long TraceUuidMsb {
+        get { if ((_hasBits0 & 8192) != 0) { return traceUuidMsb_; } else { return TraceUuidMsbDefaultValue; } }
+        set {
+          _hasBits0 |= 8192;
+          traceUuidMsb_ = value;
+        }
+      }
+      /// <summary>Gets whether the "trace_uuid_msb" field is set</summary>
+      [global::System.Obsolete]
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public bool HasTraceUuidMsb {
+        get { return (_hasBits0 & 8192) != 0; }
+      }
       /// <summary>
       /// Using any member marked Obsolete produces a compiler warning. The Equals, GetHashCode,
       /// write and size code below still reads these fields, so a stored value is still compared
@@ -19,6 +760,12 @@ public sealed partial class TraceConfig : pb::IMessage<TraceConfig>
         // but the getter ignores it once the bit is off.
         _hasBits0 &= ~8192;
       }
+
+      /// <summary>Field number for the "trace_uuid_lsb" field.</summary>
+      public const int TraceUuidLsbFieldNumber = 28;
+      private readonly static long TraceUuidLsbDefaultValue = 0L;
+
+      private long traceUuidLsb_;
 
       /// <summary>Gets or sets the traceUuidLsb field value.</summary>
       [global::System.Obsolete]
@@ -130,6 +877,9 @@ public sealed partial class TraceConfig : pb::IMessage<TraceConfig>
 
       /// <summary>Field number for the "exclusive_prio" field.</summary>
       public const int ExclusivePrioFieldNumber = 41;
+      private readonly static uint ExclusivePrioDefaultValue = 0;
+
+      private uint exclusivePrio_;
       [global::System.Diagnostics.DebuggerNonUserCode]
       [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
       public uint ExclusivePrio {
@@ -156,6 +906,9 @@ public sealed partial class TraceConfig : pb::IMessage<TraceConfig>
 
       /// <summary>Field number for the "write_flush_mode" field.</summary>
       public const int WriteFlushModeFieldNumber = 44;
+      private readonly static global::Perfetto.Protos.TraceConfig.Types.WriteFlushMode WriteFlushModeDefaultValue = global::Perfetto.Protos.TraceConfig.Types.WriteFlushMode.Unspecified;
+
+      private global::Perfetto.Protos.TraceConfig.Types.WriteFlushMode writeFlushMode_;
       [global::System.Diagnostics.DebuggerNonUserCode]
       [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
       public global::Perfetto.Protos.TraceConfig.Types.WriteFlushMode WriteFlushMode {
@@ -182,6 +935,9 @@ public sealed partial class TraceConfig : pb::IMessage<TraceConfig>
 
       /// <summary>Field number for the "fflush_post_write" field.</summary>
       public const int FflushPostWriteFieldNumber = 45;
+      private readonly static global::Perfetto.Protos.TraceConfig.Types.FFlushMode FflushPostWriteDefaultValue = global::Perfetto.Protos.TraceConfig.Types.FFlushMode.Unspecified;
+
+      private global::Perfetto.Protos.TraceConfig.Types.FFlushMode fflushPostWrite_;
       [global::System.Diagnostics.DebuggerNonUserCode]
       [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
       public global::Perfetto.Protos.TraceConfig.Types.FFlushMode FflushPostWrite {
@@ -207,6 +963,9 @@ public sealed partial class TraceConfig : pb::IMessage<TraceConfig>
 
       /// <summary>Field number for the "trace_all_machines" field.</summary>
       public const int TraceAllMachinesFieldNumber = 43;
+      private readonly static bool TraceAllMachinesDefaultValue = false;
+
+      private bool traceAllMachines_;
       [global::System.Diagnostics.DebuggerNonUserCode]
       [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
       public bool TraceAllMachines {
@@ -246,6 +1005,9 @@ public sealed partial class TraceConfig : pb::IMessage<TraceConfig>
 
       /// <summary>Field number for the "persist_trace_across_reboots" field.</summary>
       public const int PersistTraceAcrossRebootsFieldNumber = 49;
+      private readonly static bool PersistTraceAcrossRebootsDefaultValue = false;
+
+      private bool persistTraceAcrossReboots_;
       [global::System.Diagnostics.DebuggerNonUserCode]
       [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
       public bool PersistTraceAcrossReboots {
@@ -732,6 +1494,401 @@ public sealed partial class TraceConfig : pb::IMessage<TraceConfig>
           size += _unknownFields.CalculateSize();
         }
         return size;
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void MergeFrom(TraceConfig other) {
+        if (other == null) {
+          return;
+        }
+        buffers_.Add(other.buffers_);
+        dataSources_.Add(other.dataSources_);
+        if (other.builtinDataSources_ != null) {
+          if (builtinDataSources_ == null) {
+            BuiltinDataSources = new global::Perfetto.Protos.TraceConfig.Types.BuiltinDataSource();
+          }
+          BuiltinDataSources.MergeFrom(other.BuiltinDataSources);
+        }
+        if (other.HasDurationMs) {
+          DurationMs = other.DurationMs;
+        }
+        if (other.HasPreferSuspendClockForDuration) {
+          PreferSuspendClockForDuration = other.PreferSuspendClockForDuration;
+        }
+        if (other.HasEnableExtraGuardrails) {
+          EnableExtraGuardrails = other.EnableExtraGuardrails;
+        }
+        if (other.HasLockdownMode) {
+          LockdownMode = other.LockdownMode;
+        }
+        producers_.Add(other.producers_);
+        if (other.statsdMetadata_ != null) {
+          if (statsdMetadata_ == null) {
+            StatsdMetadata = new global::Perfetto.Protos.TraceConfig.Types.StatsdMetadata();
+          }
+          StatsdMetadata.MergeFrom(other.StatsdMetadata);
+        }
+        if (other.HasWriteIntoFile) {
+          WriteIntoFile = other.WriteIntoFile;
+        }
+        if (other.HasOutputPath) {
+          OutputPath = other.OutputPath;
+        }
+        if (other.HasFileWritePeriodMs) {
+          FileWritePeriodMs = other.FileWritePeriodMs;
+        }
+        if (other.HasMaxFileSizeBytes) {
+          MaxFileSizeBytes = other.MaxFileSizeBytes;
+        }
+        if (other.guardrailOverrides_ != null) {
+          if (guardrailOverrides_ == null) {
+            GuardrailOverrides = new global::Perfetto.Protos.TraceConfig.Types.GuardrailOverrides();
+          }
+          GuardrailOverrides.MergeFrom(other.GuardrailOverrides);
+        }
+        if (other.HasDeferredStart) {
+          DeferredStart = other.DeferredStart;
+        }
+        if (other.HasFlushPeriodMs) {
+          FlushPeriodMs = other.FlushPeriodMs;
+        }
+        if (other.HasFlushTimeoutMs) {
+          FlushTimeoutMs = other.FlushTimeoutMs;
+        }
+        if (other.HasDataSourceStopTimeoutMs) {
+          DataSourceStopTimeoutMs = other.DataSourceStopTimeoutMs;
+        }
+        if (other.HasNotifyTraceur) {
+          NotifyTraceur = other.NotifyTraceur;
+        }
+        if (other.HasBugreportScore) {
+          BugreportScore = other.BugreportScore;
+        }
+        if (other.HasBugreportFilename) {
+          BugreportFilename = other.BugreportFilename;
+        }
+        if (other.triggerConfig_ != null) {
+          if (triggerConfig_ == null) {
+            TriggerConfig = new global::Perfetto.Protos.TraceConfig.Types.TriggerConfig();
+          }
+          TriggerConfig.MergeFrom(other.TriggerConfig);
+        }
+        activateTriggers_.Add(other.activateTriggers_);
+        if (other.incrementalStateConfig_ != null) {
+          if (incrementalStateConfig_ == null) {
+            IncrementalStateConfig = new global::Perfetto.Protos.TraceConfig.Types.IncrementalStateConfig();
+          }
+          IncrementalStateConfig.MergeFrom(other.IncrementalStateConfig);
+        }
+        if (other.HasAllowUserBuildTracing) {
+          AllowUserBuildTracing = other.AllowUserBuildTracing;
+        }
+        if (other.HasUniqueSessionName) {
+          UniqueSessionName = other.UniqueSessionName;
+        }
+        if (other.HasCompressionType) {
+          CompressionType = other.CompressionType;
+        }
+        if (other.compression_ != null) {
+          if (compression_ == null) {
+            Compression = new global::Perfetto.Protos.TraceConfig.Types.CompressionConfig();
+          }
+          Compression.MergeFrom(other.Compression);
+        }
+        if (other.incidentReportConfig_ != null) {
+          if (incidentReportConfig_ == null) {
+            IncidentReportConfig = new global::Perfetto.Protos.TraceConfig.Types.IncidentReportConfig();
+          }
+          IncidentReportConfig.MergeFrom(other.IncidentReportConfig);
+        }
+        if (other.HasStatsdLogging) {
+          StatsdLogging = other.StatsdLogging;
+        }
+        if (other.HasTraceUuidMsb) {
+          TraceUuidMsb = other.TraceUuidMsb;
+        }
+        if (other.HasTraceUuidLsb) {
+          TraceUuidLsb = other.TraceUuidLsb;
+        }
+        if (other.traceFilter_ != null) {
+          if (traceFilter_ == null) {
+            TraceFilter = new global::Perfetto.Protos.TraceConfig.Types.TraceFilter();
+          }
+          TraceFilter.MergeFrom(other.TraceFilter);
+        }
+        if (other.androidReportConfig_ != null) {
+          if (androidReportConfig_ == null) {
+            AndroidReportConfig = new global::Perfetto.Protos.TraceConfig.Types.AndroidReportConfig();
+          }
+          AndroidReportConfig.MergeFrom(other.AndroidReportConfig);
+        }
+        if (other.cmdTraceStartDelay_ != null) {
+          if (cmdTraceStartDelay_ == null) {
+            CmdTraceStartDelay = new global::Perfetto.Protos.TraceConfig.Types.CmdTraceStartDelay();
+          }
+          CmdTraceStartDelay.MergeFrom(other.CmdTraceStartDelay);
+        }
+        sessionSemaphores_.Add(other.sessionSemaphores_);
+        if (other.priorityBoost_ != null) {
+          if (priorityBoost_ == null) {
+            PriorityBoost = new global::Perfetto.Protos.PriorityBoostConfig();
+          }
+          PriorityBoost.MergeFrom(other.PriorityBoost);
+        }
+        if (other.HasExclusivePrio) {
+          ExclusivePrio = other.ExclusivePrio;
+        }
+        if (other.HasWriteFlushMode) {
+          WriteFlushMode = other.WriteFlushMode;
+        }
+        if (other.HasFflushPostWrite) {
+          FflushPostWrite = other.FflushPostWrite;
+        }
+        if (other.HasTraceAllMachines) {
+          TraceAllMachines = other.TraceAllMachines;
+        }
+        if (other.traceAttributes_ != null) {
+          if (traceAttributes_ == null) {
+            TraceAttributes = new global::Perfetto.Protos.TraceAttributes();
+          }
+          TraceAttributes.MergeFrom(other.TraceAttributes);
+        }
+        if (other.HasPersistTraceAcrossReboots) {
+          PersistTraceAcrossReboots = other.PersistTraceAcrossReboots;
+        }
+        _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      public void MergeFrom(pb::CodedInputStream input) {
+        input.ReadRawMessage(this);
+      }
+
+      [global::System.Diagnostics.DebuggerNonUserCode]
+      [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+      void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+        uint tag;
+        while ((tag = input.ReadTag()) != 0) {
+        if ((tag & 7) == 4) {
+          // Abort on any end group tag.
+          return;
+        }
+        switch(tag) {
+            default:
+              _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+              break;
+            case 10: {
+              buffers_.AddEntriesFrom(ref input, _repeated_buffers_codec);
+              break;
+            }
+            case 18: {
+              dataSources_.AddEntriesFrom(ref input, _repeated_dataSources_codec);
+              break;
+            }
+            case 24: {
+              DurationMs = input.ReadUInt32();
+              break;
+            }
+            case 32: {
+              EnableExtraGuardrails = input.ReadBool();
+              break;
+            }
+            case 40: {
+              LockdownMode = (global::Perfetto.Protos.TraceConfig.Types.LockdownMode) input.ReadEnum();
+              break;
+            }
+            case 50: {
+              producers_.AddEntriesFrom(ref input, _repeated_producers_codec);
+              break;
+            }
+            case 58: {
+              if (statsdMetadata_ == null) {
+                StatsdMetadata = new global::Perfetto.Protos.TraceConfig.Types.StatsdMetadata();
+              }
+              input.ReadMessage(StatsdMetadata);
+              break;
+            }
+            case 64: {
+              WriteIntoFile = input.ReadBool();
+              break;
+            }
+            case 72: {
+              FileWritePeriodMs = input.ReadUInt32();
+              break;
+            }
+            case 80: {
+              MaxFileSizeBytes = input.ReadUInt64();
+              break;
+            }
+            case 90: {
+              if (guardrailOverrides_ == null) {
+                GuardrailOverrides = new global::Perfetto.Protos.TraceConfig.Types.GuardrailOverrides();
+              }
+              input.ReadMessage(GuardrailOverrides);
+              break;
+            }
+            case 96: {
+              DeferredStart = input.ReadBool();
+              break;
+            }
+            case 104: {
+              FlushPeriodMs = input.ReadUInt32();
+              break;
+            }
+            case 112: {
+              FlushTimeoutMs = input.ReadUInt32();
+              break;
+            }
+            case 128: {
+              NotifyTraceur = input.ReadBool();
+              break;
+            }
+            case 138: {
+              if (triggerConfig_ == null) {
+                TriggerConfig = new global::Perfetto.Protos.TraceConfig.Types.TriggerConfig();
+              }
+              input.ReadMessage(TriggerConfig);
+              break;
+            }
+            case 146: {
+              activateTriggers_.AddEntriesFrom(ref input, _repeated_activateTriggers_codec);
+              break;
+            }
+            case 152: {
+              AllowUserBuildTracing = input.ReadBool();
+              break;
+            }
+            case 162: {
+              if (builtinDataSources_ == null) {
+                BuiltinDataSources = new global::Perfetto.Protos.TraceConfig.Types.BuiltinDataSource();
+              }
+              input.ReadMessage(BuiltinDataSources);
+              break;
+            }
+            case 170: {
+              if (incrementalStateConfig_ == null) {
+                IncrementalStateConfig = new global::Perfetto.Protos.TraceConfig.Types.IncrementalStateConfig();
+              }
+              input.ReadMessage(IncrementalStateConfig);
+              break;
+            }
+            case 178: {
+              UniqueSessionName = input.ReadString();
+              break;
+            }
+            case 184: {
+              DataSourceStopTimeoutMs = input.ReadUInt32();
+              break;
+            }
+            case 192: {
+              CompressionType = (global::Perfetto.Protos.TraceConfig.Types.CompressionType) input.ReadEnum();
+              break;
+            }
+            case 202: {
+              if (incidentReportConfig_ == null) {
+                IncidentReportConfig = new global::Perfetto.Protos.TraceConfig.Types.IncidentReportConfig();
+              }
+              input.ReadMessage(IncidentReportConfig);
+              break;
+            }
+            case 216: {
+              TraceUuidMsb = input.ReadInt64();
+              break;
+            }
+            case 224: {
+              TraceUuidLsb = input.ReadInt64();
+              break;
+            }
+            case 234: {
+              OutputPath = input.ReadString();
+              break;
+            }
+            case 240: {
+              BugreportScore = input.ReadInt32();
+              break;
+            }
+            case 248: {
+              StatsdLogging = (global::Perfetto.Protos.TraceConfig.Types.StatsdLogging) input.ReadEnum();
+              break;
+            }
+            case 266: {
+              if (traceFilter_ == null) {
+                TraceFilter = new global::Perfetto.Protos.TraceConfig.Types.TraceFilter();
+              }
+              input.ReadMessage(TraceFilter);
+              break;
+            }
+            case 274: {
+              if (androidReportConfig_ == null) {
+                AndroidReportConfig = new global::Perfetto.Protos.TraceConfig.Types.AndroidReportConfig();
+              }
+              input.ReadMessage(AndroidReportConfig);
+              break;
+            }
+            case 282: {
+              if (cmdTraceStartDelay_ == null) {
+                CmdTraceStartDelay = new global::Perfetto.Protos.TraceConfig.Types.CmdTraceStartDelay();
+              }
+              input.ReadMessage(CmdTraceStartDelay);
+              break;
+            }
+            case 288: {
+              PreferSuspendClockForDuration = input.ReadBool();
+              break;
+            }
+            case 306: {
+              BugreportFilename = input.ReadString();
+              break;
+            }
+            case 314: {
+              sessionSemaphores_.AddEntriesFrom(ref input, _repeated_sessionSemaphores_codec);
+              break;
+            }
+            case 322: {
+              if (priorityBoost_ == null) {
+                PriorityBoost = new global::Perfetto.Protos.PriorityBoostConfig();
+              }
+              input.ReadMessage(PriorityBoost);
+              break;
+            }
+            case 328: {
+              ExclusivePrio = input.ReadUInt32();
+              break;
+            }
+            case 344: {
+              TraceAllMachines = input.ReadBool();
+              break;
+            }
+            case 352: {
+              WriteFlushMode = (global::Perfetto.Protos.TraceConfig.Types.WriteFlushMode) input.ReadEnum();
+              break;
+            }
+            case 360: {
+              FflushPostWrite = (global::Perfetto.Protos.TraceConfig.Types.FFlushMode) input.ReadEnum();
+              break;
+            }
+            case 378: {
+              if (compression_ == null) {
+                Compression = new global::Perfetto.Protos.TraceConfig.Types.CompressionConfig();
+              }
+              input.ReadMessage(Compression);
+              break;
+            }
+            case 386: {
+              if (traceAttributes_ == null) {
+                TraceAttributes = new global::Perfetto.Protos.TraceAttributes();
+              }
+              input.ReadMessage(TraceAttributes);
+              break;
+            }
+            case 392: {
+              PersistTraceAcrossReboots = input.ReadBool();
+              break;
+            }
+          }
+        }
       }
 }
 

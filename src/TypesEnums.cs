@@ -116,6 +116,10 @@ namespace Perfetto.Protos {
     [pbr::OriginalName("VM_CURSOR_BOTH")] VmCursorBoth = 3,
   }
 
+  public enum VmstatCounters {
+    [pbr::OriginalName("VMSTAT_UNSPECIFIED")] VmstatUnspecified = 0,
+  }
+
   #endregion
 
 }
