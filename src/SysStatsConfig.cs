@@ -37,7 +37,7 @@ namespace Perfetto.Protos {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::Perfetto.Protos.PerfettoConfigReflection.Descriptor.MessageTypes[67]; }
+      get { return global::Perfetto.Protos.PerfettoConfigReflection.Descriptor.MessageTypes[3]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

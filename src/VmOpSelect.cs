@@ -22,7 +22,7 @@ namespace Perfetto.Protos
         [GeneratedCode("protoc", null)]
         public static pbr::MessageDescriptor Descriptor
         {
-            get { return PerfettoConfigReflection.Descriptor.MessageTypes[6]; }
+            get { return PerfettoConfigReflection.Descriptor.MessageTypes[4]; }
         }
 
         [DebuggerNonUserCode]
