@@ -1179,7 +1179,7 @@ public sealed partial class TraceConfig : pb::IMessage<TraceConfig>
             public static class Types {
                 [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
                 public sealed partial class Deflate : pb::IMessage<Deflate>
-                        , pb::IBufferMessage
+                    , pb::IBufferMessage
                 {
                     private static readonly pb::MessageParser<Deflate> _parser = new pb::MessageParser<Deflate>(() => new Deflate());
                     private pb::UnknownFieldSet _unknownFields;
@@ -1310,7 +1310,7 @@ public sealed partial class TraceConfig : pb::IMessage<TraceConfig>
 
                 [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
                 public sealed partial class Zstd : pb::IMessage<Zstd>
-                        , pb::IBufferMessage
+                    , pb::IBufferMessage
                 {
                     private static readonly pb::MessageParser<Zstd> _parser = new pb::MessageParser<Zstd>(() => new Zstd());
                     private pb::UnknownFieldSet _unknownFields;
