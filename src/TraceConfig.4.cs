@@ -107,7 +107,6 @@ namespace Perfetto.Protos {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
             #pragma warning disable CS0162
-            #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
               uint tag;
               while ((tag = input.ReadTag()) != 0) {
               if ((tag & 7) == 4) {
@@ -140,7 +139,6 @@ namespace Perfetto.Protos {
                   }
                 }
               }
-            #endif
             #pragma warning restore CS0162
             }
 
@@ -236,12 +234,10 @@ namespace Perfetto.Protos {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
-            #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
               rules_.WriteTo(ref output, _repeated_rules_codec);
               if (_unknownFields != null) {
                 _unknownFields.WriteTo(ref output);
               }
-            #endif
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -290,7 +286,6 @@ namespace Perfetto.Protos {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
             void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
             #pragma warning disable CS0162
-            #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
               uint tag;
               while ((tag = input.ReadTag()) != 0) {
               if ((tag & 7) == 4) {
@@ -307,7 +302,6 @@ namespace Perfetto.Protos {
                   }
                 }
               }
-            #endif
             #pragma warning restore CS0162
             }
 
@@ -522,7 +516,6 @@ namespace Perfetto.Protos {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
-        #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
           if (HasReporterServicePackage) {
             output.WriteRawTag(10);
             output.WriteString(ReporterServicePackage);
@@ -542,7 +535,6 @@ namespace Perfetto.Protos {
           if (_unknownFields != null) {
             _unknownFields.WriteTo(ref output);
           }
-        #endif
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -625,7 +617,6 @@ namespace Perfetto.Protos {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
         #pragma warning disable CS0162
-        #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
           uint tag;
           while ((tag = input.ReadTag()) != 0) {
           if ((tag & 7) == 4) {
@@ -654,7 +645,6 @@ namespace Perfetto.Protos {
               }
             }
           }
-        #endif
         #pragma warning restore CS0162
         }
 
