@@ -423,7 +423,7 @@ namespace Perfetto.Protos {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public static pbr::MessageDescriptor Descriptor {
-          get { return global::Perfetto.Protos.TraceConfig.Descriptor.NestedTypes[GuardrailOverridesFieldNumber]; }
+          get { return global::Perfetto.Protos.TraceConfig.Descriptor.NestedTypes[11]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -663,7 +663,7 @@ namespace Perfetto.Protos {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
         public static pbr::MessageDescriptor Descriptor {
-          get { return global::Perfetto.Protos.TraceConfig.Descriptor.NestedTypes[DeferredStartFieldNumber]; }
+          get { return global::Perfetto.Protos.TraceConfig.Descriptor.NestedTypes[12]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
